@@ -6,7 +6,7 @@ public class HittedByMouse : MonoBehaviour {
 	
 	private DB_PersonalSpells_03 scriptPS;
 	
-	private string parentName = string.Empty;
+	private string objectName = string.Empty;
 	
 	private string id = string.Empty;
 	
@@ -18,9 +18,9 @@ public class HittedByMouse : MonoBehaviour {
 		// Assumes the tagged player carries this component for clicks.
 		scriptPS = localPlayer.GetComponent<DB_PersonalSpells_03>();
 		
-		parentName = transform.name;
+		objectName = transform.name;
 		// Drops the first seven characters of the name; a name shorter than seven throws here.
-		id = parentName.Remove(0, 7);
+		id = objectName.Remove(0, 7);
 	}
 	
 	void Update()
@@ -31,6 +31,6 @@ public class HittedByMouse : MonoBehaviour {
 	void OnMouseDown()
 	{
 		print(" suis clique !");
-		scriptPS.MessageFromRemote("tu as clique " + parentName + " !, je suis ici avec le ID : ", id);
+		scriptPS.MessageFromRemote("tu as clique " + objectName + " !, je suis ici avec le ID : ", id);
 	}
 }

@@ -14,7 +14,7 @@ public class TeleportAllianceTempleNew : MonoBehaviour {
 
 	public virtual void OnTriggerEnter(Collider other) {
 		if (other.CompareTag("Player")) {
-			StartCoroutine(I(other));
+			StartCoroutine(TeleportAfterAnimation(other));
 		}
 	}
 
@@ -22,7 +22,7 @@ public class TeleportAllianceTempleNew : MonoBehaviour {
 	/// Runs only while a main camera was found at Start. The player is moved one second after the
 	/// camera animation starts, so the animation plays before the jump.
 	/// </summary>
-	public virtual IEnumerator I(Collider other) {
+	public virtual IEnumerator TeleportAfterAnimation(Collider other) {
 		if (cam) {
 			cam.animation.Play();
 			yield return new WaitForSeconds(1);
