@@ -5,10 +5,8 @@ public class GetParentPosition : MonoBehaviour {
 		// Copies the object named "LocalPlayer" once at start; later movement of that object is
 		// not followed.
 		GameObject localPlayer = GameObject.Find("LocalPlayer");
-		Vector3 parentPosition = localPlayer.transform.position;
-		transform.position = parentPosition;
+		transform.position = localPlayer.transform.position;
 		
-		Quaternion parentRotation = localPlayer.transform.rotation;
-		transform.rotation = parentRotation;
+		transform.rotation = localPlayer.transform.rotation;
 	}
 }
